@@ -59,7 +59,10 @@ trap 'kill $pids 2>/dev/null; wait; rm -rf "$tmp"' EXIT
 url=http://127.0.0.1:$port
 if [ "${1:-}" = test ]; then
     for _ in $(seq 120); do curl -sf -m 60 -o /dev/null "$url/Error" && break; sleep 1; done
-    SITE_URL=$url dotnet test "$root/tests" -nologo
+    (cd "$root/tests" && npm install --no-audit --no-fund --silent)
+    export SITE_URL=$url
+    dotnet test "$root/tests" -nologo
+    node --test "$root/tests/browser.test.mjs"
 else
     echo "Serving $url (Ctrl-C stops)"
     wait

@@ -1,4 +1,6 @@
+using System.IO;
 using System.Web;
+using System.Web.Configuration;
 using System.Web.Mvc;
 using System.Web.Routing;
 
@@ -10,6 +12,14 @@ namespace SMKN_Kesehatan
         {
             RouteTable.Routes.MapRoute("Default", "{controller}/{action}/{id}",
                 new { controller = "Home", action = "Index", id = UrlParameter.Optional });
+        }
+
+        // Signing in is not part of this site: each session gets the menu list and the sign-on
+        // server's address that the partials read.
+        protected void Session_Start()
+        {
+            Session["MenuList"] = File.ReadAllText(Server.MapPath("~/App_Data/MenuList.json"));
+            Session["ssourl"] = WebConfigurationManager.AppSettings["ssourl"];
         }
     }
 }

@@ -5,3 +5,11 @@ function authtoken() {
     $('.sesnama').text(localStorage.NAMADPN);
     $('.sesfoto').attr('src', localStorage.FOTO);
 }
+
+/* The side menu's Logout link signs out: the token and the stored user go, and the page reloads. */
+$(document).on('click', '.btn_logout', function () {
+    $.removeCookie('t', { path: '/' });
+    localStorage.removeItem('NAMADPN');
+    localStorage.removeItem('FOTO');
+    location.reload();
+});

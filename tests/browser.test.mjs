@@ -1,0 +1,44 @@
+// Browser tests: Debian's chromium, driven by playwright-core, against the running site at SITE_URL.
+import { test, after } from 'node:test';
+import assert from 'node:assert/strict';
+import { chromium } from 'playwright-core';
+
+const site = process.env.SITE_URL || 'http://127.0.0.1:8080';
+const browser = await chromium.launch({ executablePath: '/usr/bin/chromium', args: ['--no-sandbox', '--disable-background-networking'] });
+after(() => browser.close());
+
+test('the side menu shows each entry of the data file in its place', async () => {
+    const page = await browser.newPage();
+    await page.goto(site + '/');
+    const outline = await page.$$eval('#side-menu > li:not(.sidebar-search):not(.user-pro)', items => items.map(li =>
+        li.classList.contains('nav-small-cap') ? li.textContent
+            : li.querySelector('ul') ? li.querySelector('.hide-menu').textContent + ': ' + [...li.querySelectorAll(':scope ul a')].map(a => a.id).join(' ')
+                : li.querySelector('a').id));
+    assert.deepEqual(outline, ['menu_1', '--- Akademik', 'menu_3', 'Kesiswaan: menu_5 menu_6']);
+    const link = await page.$eval('#menu_6', a => ['i', 'u', 'd', 'judulhal', 'satunit', 'href'].map(n => a.getAttribute(n)));
+    assert.deepEqual(link, ['0', '1', '1', 'Jadwal Praktik Siswa', 'KESISWAAN', '../Home']);
+});
+
+test('a menu click stores its title and rights, and the page it opens shows the title', async () => {
+    const page = await browser.newPage();
+    await page.goto(site + '/');
+    await Promise.all([page.waitForURL(site + '/Home'), page.click('#menu_6')]);
+    const stored = await page.evaluate(() => [localStorage.judulhal, localStorage.i, localStorage.u, localStorage.d, localStorage.satunit]);
+    assert.deepEqual(stored, ['Jadwal Praktik Siswa', '0', '1', '1', 'KESISWAAN']);
+    assert.equal(await page.textContent('#judulhal'), 'Jadwal Praktik Siswa');
+    assert.equal(await page.textContent('#judulmenu'), 'Jadwal Praktik');
+});
+
+test('authtoken shows the signed-in user, and Logout signs out', async () => {
+    const page = await browser.newPage();
+    await page.context().addCookies([{ name: 't', value: 'token', url: site }]);
+    await page.goto(site + '/');
+    await page.evaluate(() => { localStorage.NAMADPN = 'Siti'; localStorage.FOTO = '../foto.png'; });
+    await page.reload();
+    assert.equal(await page.textContent('b.sesnama'), 'Siti');
+    assert.equal(await page.getAttribute('#fotoku', 'src'), '../foto.png');
+    await Promise.all([page.waitForEvent('load'), page.click('.btn_logout')]);
+    assert.equal(await page.textContent('b.sesnama'), '');
+    assert.ok(!(await page.context().cookies()).some(c => c.name === 't'));
+    assert.equal(await page.evaluate(() => localStorage.NAMADPN), undefined);
+});
