@@ -3,6 +3,7 @@ using System.Web;
 using System.Web.Configuration;
 using System.Web.Mvc;
 using System.Web.Routing;
+using Microsoft.AspNet.SignalR;
 
 namespace SMKN_Kesehatan
 {
@@ -10,6 +11,7 @@ namespace SMKN_Kesehatan
     {
         protected void Application_Start()
         {
+            RouteTable.Routes.MapHubs();
             RouteTable.Routes.MapRoute("Default", "{controller}/{action}/{id}",
                 new { controller = "Home", action = "Index", id = UrlParameter.Optional });
         }

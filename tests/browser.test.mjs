@@ -42,3 +42,22 @@ test('authtoken shows the signed-in user, and Logout signs out', async () => {
     assert.ok(!(await page.context().cookies()).some(c => c.name === 't'));
     assert.equal(await page.evaluate(() => localStorage.NAMADPN), undefined);
 });
+
+test('both hub connections start, and a chat message shows in #discussion with its name and time', async () => {
+    const page = await browser.newPage();
+    const errors = [], started = [];
+    page.on('pageerror', e => errors.push(e.message));
+    page.on('response', r => r.url().includes('/signalr/start') && started.push(r.url()));
+    await page.addInitScript(() => { localStorage.NAMADPN = 'Siti'; });
+    await page.goto(site + '/');
+    await page.waitForFunction(() => $.connection.hub.state === $.signalR.connectionState.connected);
+    await page.click('.floating-chat > i');
+    await page.click('.text-box');
+    await page.keyboard.type('Halo admin');
+    await page.click('#sendMessage');
+    const message = await page.waitForSelector('#discussion li.self');
+    assert.match(await message.innerText(), /^Halo admin\s+Siti\s+\d{4}-\d\d-\d\dT[\d:.]+Z$/);
+    assert.equal(started.filter(url => url.includes('callback=')).length, 1);
+    assert.equal(started.length, 2);
+    assert.deepEqual(errors, []);
+});

@@ -57,6 +57,14 @@ WriteLiteral("></script>\r\n<script");
 
 WriteLiteral(" src=\"../Content/vendor/jquery.signalR.js\"");
 
+WriteLiteral("></script>\r\n<script");
+
+WriteLiteral(" src=\"");
+
+Write(Session["ssourl"]);
+
+WriteLiteral("/signalr/hubs\"");
+
 WriteLiteral("></script>\r\n");
 
         }
