@@ -55,6 +55,7 @@ pids=$!
 nginx -c "$tmp/nginx.conf" &
 pids="$pids $!"
 trap 'kill $pids 2>/dev/null; wait; rm -rf "$tmp"' EXIT
+trap 'exit 130' INT TERM
 
 url=http://127.0.0.1:$port
 if [ "${1:-}" = test ]; then

@@ -13,3 +13,6 @@ $(document).on('click', '.btn_logout', function () {
     localStorage.removeItem('FOTO');
     location.reload();
 });
+
+/* The preloader (the Error page has one) goes once the page has loaded. */
+$(window).on('load', function () { $('.preloader').fadeOut(); });
