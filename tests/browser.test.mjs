@@ -19,6 +19,21 @@ test('the side menu shows each entry of the data file in its place', async () =>
     assert.deepEqual(link, ['0', '1', '1', 'Jadwal Praktik Siswa', 'KESISWAAN', '../Home']);
 });
 
+test('menu names and titles with markup characters show as written', async () => {
+    const page = await browser.newPage();
+    const menu = [{ ID: 7, PARENTID: 0, NAMA: 'K3 <Lab>', URL: 'Home', IKON: 'fa fa-home', CREATE: 1, UPDATE: 0, DELETE: 0, JUDULHAL: 'Praktik "K3"', SATUNIT: 'LAB' }];
+    const encoded = JSON.stringify(menu).replace(/&/g, '&amp;').replace(/</g, '&lt;').replace(/"/g, '&quot;');
+    await page.route(site + '/', async route => {
+        const response = await route.fetch();
+        await route.fulfill({ response, body: (await response.text()).replace(/(<p id="menu_arr"[^>]*>)[^<]*/, '$1' + encoded) });
+    });
+    await page.goto(site + '/');
+    assert.equal(await page.textContent('#menu_7 .hide-menu'), 'K3 <Lab>');
+    assert.equal(await page.getAttribute('#menu_7', 'judulhal'), 'Praktik "K3"');
+    await Promise.all([page.waitForURL(site + '/Home'), page.click('#menu_7')]);
+    assert.deepEqual([await page.textContent('#judulhal'), await page.textContent('#judulmenu')], ['Praktik "K3"', ' K3 <Lab>']);
+});
+
 test('a menu click stores its title and rights, and the page it opens shows the title', async () => {
     const page = await browser.newPage();
     await page.goto(site + '/');

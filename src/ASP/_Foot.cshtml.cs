@@ -225,8 +225,8 @@ WriteLiteral(" type=\"text/javascript\"");
 WriteLiteral(">\r\n\r\n    $(function () {\r\n        $(\'.myda" +
 "tepicker\').datetimepicker({ format: \'YYYY-MM-DD\' });\r\n    });\r\n\r\n    //$(\'.cu" +
 "rrency\').maskMoney({ decimal: \',\', prefix: \'Rp. \' });\r\n    var unit = localStor" +
-"age.satunit;\r\n    localStorage.lastpage = 1;\r\n    $(\'#judulhal\').html(localSto" +
-"rage.judulhal);\r\n    $(\'#judulmenu\').html(localStorage.judulmenu);\r\n\r\n\r\n    var " +
+"age.satunit;\r\n    localStorage.lastpage = 1;\r\n    $(\'#judulhal\').text(localSto" +
+"rage.judulhal);\r\n    $(\'#judulmenu\').text(localStorage.judulmenu);\r\n\r\n\r\n    var " +
 "connection1 = $.connection;\r\n    connection1.hub.url = \'");
 
 Write(Session["ssourl"]);
