@@ -68,10 +68,12 @@ test('both hub connections start, and a chat message shows in #discussion with i
     await page.waitForFunction(() => $.connection.hub.state === $.signalR.connectionState.connected);
     await page.click('.floating-chat > i');
     await page.click('.text-box');
-    await page.keyboard.type('Halo admin');
+    await page.keyboard.type('Halo admin & guru');
     await page.click('#sendMessage');
     const message = await page.waitForSelector('#discussion li.self');
-    assert.match(await message.innerText(), /^Halo admin\s+Siti\s+\d{4}-\d\d-\d\dT[\d:.]+Z$/);
+    assert.match(await message.innerText(), /^Halo admin & guru\s+Siti\s+\d{4}-\d\d-\d\dT[\d:.]+Z$/);
+    await page.evaluate(() => $.connection.chatHub.server.sendToAdmin('Admin', 'Pakai <b> untuk tebal', 'admin.png', '10:00'));
+    assert.match(await (await page.waitForSelector('#discussion li.other')).innerText(), /^Pakai <b> untuk tebal\s+Admin/);
     assert.equal(started.filter(url => url.includes('callback=')).length, 1);
     assert.equal(started.length, 2);
     assert.deepEqual(errors, []);

@@ -297,19 +297,19 @@ WriteLiteral("        //};\r\n        //var oldMess = JSON.parse(localStorage.ge
 "\r\n\r\n\r\n        chat.client.addNewMessageToPage = function (name, message, foto" +
 ", time) {\r\n            $(\'.floating-chat\').trigger(\'click\');\r\n            if (n" +
 "ame.trim() !== localStorage.NAMADPN) {\r\n                $(\'#discussion\').append(" +
-"\'\\\r\n                    <li class=\"other\">\' + message + \'<br>\\\r\n              " +
+"\'\\\r\n                    <li class=\"other\">\' + htmlEncode(message).replace(/\\n/g, \'<br>\') + \'<br>\\\r\n              " +
 "              <small>\' + htmlEncode(name) + \'</small>\\\r\n                            <small>" +
 "\'+ htmlEncode(time) + \'</small>\\\r\n                    </li>\');\r\n                var other" +
 " = foto;\r\n                $(\'#style_other\').remove();\r\n                $(\'<sty" +
-"le id=\"style_other\">.floating-chat .chat .messages li.other:before{background-image" +
+"le id=\"style_other\">\').text(\'.floating-chat .chat .messages li.other:before{background-image" +
 ": url(\"");
 
 Write(Session["ssourl"]);
 
-WriteLiteral("\' + other + \'\");}</style>\').appendTo(\'head\');\r\n                documen" +
+WriteLiteral("\' + other + \'\");}\').appendTo(\'head\');\r\n                documen" +
 "t.getElementById(\"chat_incoming\").play().catch(function () { });\r\n            }" +
 "\r\n            else {\r\n                $(\'#discussion\').append(\'\\\r\n           " +
-"         <li class=\"self\">\' + message + \'<br>\\\r\n                            <sma" +
+"         <li class=\"self\">\' + htmlEncode(message).replace(/\\n/g, \'<br>\') + \'<br>\\\r\n                            <sma" +
 "ll>\' + htmlEncode(name) + \'</small>\\\r\n                            <small>\'+ htmlEncode(time) + \'</small>" +
 "\\\r\n                    </li>\');\r\n\r\n                var self = $(\'#fotoku\').att" +
 "r(\'src\');\r\n                $(\'#style_self\').remove();\r\n                $(\'<styl" +
@@ -359,8 +359,7 @@ WriteLiteral("\' + other + \'\");}</style>\').appendTo(\'head\');\r\n           
 "     oldMess.push({ nama: $(\'#displayname\').val(), message: $(\'#message\').val()" +
 ", time: time });\r\n            localStorage.setItem(\'messageclient\', JSON.stringi" +
 "fy(oldMess));\r\n            var userInput = $(\'.text-box\');\r\n            var ne" +
-"wMessage = userInput.html().replace(/\\<div\\>|\\<br.*?\\>/ig, \'\\n\').replace(/\\<\\/div\\>/" +
-"g, \'\').trim().replace(/\\n/g, \'<br>\');\r\n            if (!newMessage) return;\r\n   " +
+"wMessage = userInput.prop(\'innerText\').trim();\r\n            if (!newMessage) return;\r\n   " +
 "         var messagesContainer = $(\'.messages\');\r\n\r\n            chat.server.se" +
 "ndToAdmin($(\'#displayname\').val(), newMessage, fotouser, time);\r\n\r\n            u" +
 "serInput.html(\'\');\r\n            userInput.focus();\r\n        }\r\n\r\n        funct" +
@@ -386,7 +385,7 @@ WriteLiteral("></script>\r\n<script>\r\n\r\n    var connection2 = $.connection;\
 "us == \"Begin\") {\r\n                var icon = \"info\";\r\n            }\r\n            e" +
 "lse if (status == \"OK\") {\r\n                var icon = \"success\";\r\n            }" +
 "\r\n            else {\r\n                var icon = \"error\";\r\n            }\r\n   " +
-"         Command: toastr[icon](message, name);\r\n            toastr.options = {" +
+"         toastr.options = {" +
 "\r\n                \"closeButton\": true,\r\n                \"debug\": false,\r\n        " +
 "        \"newestOnTop\": true,\r\n                \"progressBar\": true,\r\n               " +
 " \"preventDuplicates\" : false,\r\n                \"positionClass\": \"toast-top-le" +
@@ -394,7 +393,7 @@ WriteLiteral("></script>\r\n<script>\r\n\r\n    var connection2 = $.connection;\
 ",\r\n                \"hideDuration\": \"10000\",\r\n                \"timeOut\": \"0\",\r\n  " +
 "              \"extendedTimeOut\": \"0\",\r\n                \"showEasing\": \"swing\",\r\n   " +
 "             \"hideEasing\": \"linear\",\r\n                \"showMethod\": \"fadeIn\",\r\n  " +
-"              \"hideMethod\": \"fadeOut\"\r\n            }\r\n\r\n            // Let\'s c" +
+"              \"hideMethod\": \"fadeOut\"\r\n            }\r\n            Command: toastr[icon](message, name);\r\n\r\n            // Let\'s c" +
 "heck if the browser supports notifications\r\n            if (!(\"Notification\" " +
 "in window)) {\r\n                alert(\"This browser does not support system not" +
 "ifications\");\r\n            }\r\n\r\n            // Let\'s check whether notification p" +
