@@ -16,27 +16,27 @@ namespace ASP
     using System.Web.WebPages;
     using System.Web.WebPages.Html;
     
-    #line 1 "..\..\Areas\ICO\Views\Shared\_Foot.cshtml"
+    #line 1 "..\..\Views\Shared\_Foot.cshtml"
     
     #line default
     #line hidden
     using SMKN_Kesehatan;
     
-    #line 3 "..\..\Areas\ICO\Views\Shared\_Foot.cshtml"
+    #line 3 "..\..\Views\Shared\_Foot.cshtml"
     
     
     #line default
     #line hidden
     using SMKN_Kesehatan.Controllers;
     
-    #line 4 "..\..\Areas\ICO\Views\Shared\_Foot.cshtml"
+    #line 4 "..\..\Views\Shared\_Foot.cshtml"
     using SMKN_Kesehatan.Models;
     
     #line default
     #line hidden
     using System.IO;
     
-    #line 2 "..\..\Areas\ICO\Views\Shared\_Foot.cshtml"
+    #line 2 "..\..\Views\Shared\_Foot.cshtml"
     
     #line default
     #line hidden

@@ -2,51 +2,51 @@
 
 namespace ASP
 {
-    #line 1 "..\..\Areas\Estrategia\Views\Shared\_IconList.cshtml"
+    #line 1 "..\..\Views\Shared\_IconList.cshtml"
     
     #line default
     #line hidden
     
-    #line 2 "..\..\Areas\Estrategia\Views\Shared\_IconList.cshtml"
+    #line 2 "..\..\Views\Shared\_IconList.cshtml"
     
     #line default
     #line hidden
     
-    #line 3 "..\..\Areas\Estrategia\Views\Shared\_IconList.cshtml"
+    #line 3 "..\..\Views\Shared\_IconList.cshtml"
     
     #line default
     #line hidden
     
-    #line 4 "..\..\Areas\Estrategia\Views\Shared\_IconList.cshtml"
+    #line 4 "..\..\Views\Shared\_IconList.cshtml"
     
     #line default
     #line hidden
     
-    #line 5 "..\..\Areas\Estrategia\Views\Shared\_IconList.cshtml"
+    #line 5 "..\..\Views\Shared\_IconList.cshtml"
     using System.Web;
     
     #line default
     #line hidden
     
-    #line 6 "..\..\Areas\Estrategia\Views\Shared\_IconList.cshtml"
+    #line 6 "..\..\Views\Shared\_IconList.cshtml"
     using System.Web.Mvc;
     
     #line default
     #line hidden
     
-    #line 7 "..\..\Areas\Estrategia\Views\Shared\_IconList.cshtml"
+    #line 7 "..\..\Views\Shared\_IconList.cshtml"
     using System.Web.Mvc.Ajax;
     
     #line default
     #line hidden
     
-    #line 8 "..\..\Areas\Estrategia\Views\Shared\_IconList.cshtml"
+    #line 8 "..\..\Views\Shared\_IconList.cshtml"
     using System.Web.Mvc.Html;
     
     #line default
     #line hidden
     
-    #line 9 "..\..\Areas\Estrategia\Views\Shared\_IconList.cshtml"
+    #line 9 "..\..\Views\Shared\_IconList.cshtml"
     using System.Web.Routing;
     
     #line default
